@@ -8,8 +8,7 @@ class FileWriteandReadDemo
 		sw.WriteLine("hello world");
 		// Close flushes buffered text to disk; without it the reader may see nothing.
 		sw.Close();
-		// Case differs from the written name, so this relies on a case-insensitive file system.
-		StreamReader sr = new StreamReader("Test.txt");
+		StreamReader sr = new StreamReader("test.txt");
 		while (!sr.EndOfStream)
 		{
 			string t = sr.ReadLine();

@@ -1,0 +1,4 @@
+class Account
+{
+    public string Name { get; set; }
+}
