@@ -12,9 +12,11 @@ class ArrayDemo {
     static int readInt(string prompt, int low, int high) {
 	    while (true) {
 	        string s = readString(prompt);
-	        int n = int.Parse(s);
-	        // Both bounds are inclusive, so 0 and 1000 are accepted; anything outside re-prompts.
-	        if (n >= low && n <= high)
+	        int n;
+	        if (s == null) throw new System.IO.EndOfStreamException();
+	        // Both bounds are inclusive, so 0 and 1000 are accepted; anything outside, or text that
+	        // is not a whole number, re-prompts.
+	        if (int.TryParse(s, out n) && n >= low && n <= high)
 	 	        return n;
 	    }
     }

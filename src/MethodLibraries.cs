@@ -19,13 +19,11 @@ class MethodLibraries
 		bool bad;
 		do
 		{
-			// readString never returns an empty line, so int.Parse only sees non-empty text; a
-			// non-numeric entry still throws rather than re-prompting.
 			string str = readString(prompt);
-			number = int.Parse(str);
+			if (str == null) throw new System.IO.EndOfStreamException();
 			// Both bounds are inclusive: with 0 and 100, entering 100 ends the loop, 101 asks
-			// again.
-			bad = number < low || number > high;
+			// again, and so does text that is not a whole number.
+			bad = !int.TryParse(str, out number) || number < low || number > high;
 		} while (bad);
 		return number;
 	}
